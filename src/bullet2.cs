@@ -11,7 +11,7 @@ public class bullet2 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        GameObject ne = (GameObject)Instantiate(bullets, bullets.transform.position, bullets.transform.rotation);
+        GameObject ne = Instantiate(bullets, bullets.transform.position, bullets.transform.rotation);
         // A copy of an inactive template starts inactive, so each copy is switched on here.
         ne.SetActive(true);
     }
